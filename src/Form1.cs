@@ -18,8 +18,8 @@ namespace gerber_copy
         /// </summary>
         String filepath;
         /// <summary>
-        /// Name of the last file copied by searchAndCopy. The readme takes its base name from this,
-        /// so every listed entry shares the stem of whichever file was copied last.
+        /// Name of the first file copied by searchAndCopy, or of the .brd file when nothing was
+        /// copied. The readme takes its base name from this for every listed entry.
         /// </summary>
         String name;
         /// <summary>
@@ -136,9 +136,9 @@ namespace gerber_copy
                     }
                     //ファイルのコピー
                     System.IO.File.Copy(iFile, System.IO.Path.GetDirectoryName(iFile) + pathname + "\\" + System.IO.Path.GetFileName(iFile), true);
-                    // This is overwritten on each copied file, so after all calls it holds the
-                    // last file copied across every extension.
-                    name = System.IO.Path.GetFileName(iFile);
+                    // The first file copied replaces the .brd name, so a later file such as a .txt
+                    // with another stem does not change the readme.
+                    if (name == null || System.IO.Path.GetExtension(name) == ".brd") name = System.IO.Path.GetFileName(iFile);
             　　}
             }
             catch
@@ -173,6 +173,7 @@ namespace gerber_copy
         //コピーボタンを押したときの処理
         private void button2_Click(object sender, EventArgs e)
         {
+            pathname = "";
         　　try
             {
                 // The board name is looked up again at copy time so that a folder chosen after
@@ -181,16 +182,17 @@ namespace gerber_copy
                 foreach (string iFile in iFiles)
                 {
                     pathname = System.IO.Path.GetFileNameWithoutExtension(iFile);
+                    name = System.IO.Path.GetFileName(iFile);
                 }
-                // Example: "amp.brd" gives "\amp_ガーバー". With no .brd file this gives "\_ガーバー", and
-                // the copy still goes ahead into that folder.
-                pathname = "\\" + pathname + "_ガーバー";
             }
             catch
             {
-                // Copying continues after this message using the pathname built so far.
+                // Copying continues after this message as with no .brd file.
                 MessageBox.Show("error", "*.brd");
             }
+            // Example: "amp.brd" gives "\amp_ガーバー". With no .brd file this gives "\_ガーバー", and
+            // the copy still goes ahead into that folder.
+            pathname = "\\" + pathname + "_ガーバー";
 
             //------ここからファイルをコピーしてゆく
             //一度にコピーするとなぜかエラーが出るためtry,catch文で抑えている。理由は不明
@@ -200,8 +202,7 @@ namespace gerber_copy
             {
                   //外層部分　folderへコピー
                 if (ckbDrl.Checked == true)  searchAndCopy("drl");
-                // The order of these calls sets which file ends up in name. Because .txt is copied
-                // last, a copied .txt file becomes the stem used in the readme.
+                // The order of these calls sets which file ends up in name: the first one copied.
                 if (ckbDrd.Checked == true)  searchAndCopy("drd");
                 if (ckbDri.Checked == true)  searchAndCopy("dri");
                 if (ckbCmp.Checked == true)  searchAndCopy("cmp");
@@ -275,8 +276,8 @@ namespace gerber_copy
                         file1.WriteLine("");
                         file1.WriteLine("---------------------------------------------------------------");
                         // The readme lists every file for this layout whether or not it was ticked
-                        // or copied. If name is still null because nothing was copied, each entry
-                        // is just the extension, for example ".out".
+                        // or copied. If name is still null because there is no .brd file and nothing
+                        // was copied, each entry is just the extension, for example ".out".
                         file1.WriteLine("* Outline\t\t" + System.IO.Path.GetFileNameWithoutExtension(name) + ".out");
                         file1.WriteLine("* Top Side\t\t" + System.IO.Path.GetFileNameWithoutExtension(name) + ".cmp");
                         file1.WriteLine("* Bottom Side\t\t" + System.IO.Path.GetFileNameWithoutExtension(name) + ".sol");
