@@ -12,9 +12,9 @@ namespace gerber_copy
         /// Folder that is searched for the .brd file and for the files to copy. It is set together
         /// with filepath, so both always name the same folder.
         /// </summary>
-        String filename;
+        String folder;
         /// <summary>
-        /// Folder under which readme.txt is written. It always holds the same value as filename.
+        /// Folder under which readme.txt is written. It always holds the same value as folder.
         /// </summary>
         String filepath;
         /// <summary>
@@ -39,9 +39,9 @@ namespace gerber_copy
         {
         　//ファイルフォルダの設定
             label1.Text = System.IO.Directory.GetCurrentDirectory();
-            // Start in the working folder so that a .brd file next to the program is found without
-            // using the folder dialog.
-            filename = System.IO.Directory.GetCurrentDirectory();
+            // Start in the working folder, the board folder the tool is started from, so that its .brd
+            // file is found without using the folder dialog.
+            folder = System.IO.Directory.GetCurrentDirectory();
             filepath = System.IO.Directory.GetCurrentDirectory();
             pathname = "";
             try
@@ -49,7 +49,7 @@ namespace gerber_copy
                 // If several .brd files are present, the loop keeps only the last one returned.
                 // GetFiles does not promise any order, so the chosen board can differ between
                 // runs. If none is found, pathname stays empty.
-                string[] iFiles = System.IO.Directory.GetFiles(filename, "*.brd");
+                string[] iFiles = System.IO.Directory.GetFiles(folder, "*.brd");
                 foreach (string iFile in iFiles)
                 {
                     pathname = System.IO.Path.GetFileNameWithoutExtension(iFile);
@@ -122,7 +122,7 @@ namespace gerber_copy
             {
                 // A three-letter pattern such as "*.drl" also matches longer extensions that begin
                 // with it, because of how Directory.GetFiles treats such patterns.
-                string[] iFiles = System.IO.Directory.GetFiles(filename, extname);
+                string[] iFiles = System.IO.Directory.GetFiles(folder, extname);
                 foreach (string iFile in iFiles)
                 {
                     //フォルダの作成
@@ -165,7 +165,7 @@ namespace gerber_copy
                 label1.Text = folderBrowserDialog.SelectedPath;
                 // Only the folder is changed here. The board name is found again from this folder
                 // when Copy is pressed.
-                filename = folderBrowserDialog.SelectedPath;
+                folder = folderBrowserDialog.SelectedPath;
                 filepath = folderBrowserDialog.SelectedPath;
             }
         }
@@ -178,7 +178,7 @@ namespace gerber_copy
             {
                 // The board name is looked up again at copy time so that a folder chosen after
                 // loading is used. As in Form1_Load, the last .brd returned wins.
-                string[] iFiles = System.IO.Directory.GetFiles(filename, "*.brd");
+                string[] iFiles = System.IO.Directory.GetFiles(folder, "*.brd");
                 foreach (string iFile in iFiles)
                 {
                     pathname = System.IO.Path.GetFileNameWithoutExtension(iFile);
